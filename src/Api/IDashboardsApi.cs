@@ -1,0 +1,11 @@
+using DotPostHog.Client;
+
+namespace DotPostHog.Api
+{
+    /// <summary>
+    /// The Dashboards calls.
+    /// </summary>
+    public interface IDashboardsApi : IApiAccessor
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using DotPostHog.Client;
+
+namespace DotPostHog.Api
+{
+    /// <summary>
+    /// The DataManagement calls.
+    /// </summary>
+    public interface IDataManagementApi : IApiAccessor
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using DotPostHog.Client;
+
+namespace DotPostHog.Api
+{
+    /// <summary>
+    /// The capture calls.
+    /// </summary>
+    public interface IDefaultApi : IApiAccessor
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using DotPostHog.Client;
+
+namespace DotPostHog.Api
+{
+    /// <summary>
+    /// The EventDefinitions calls.
+    /// </summary>
+    public interface IEventDefinitionsApi : IApiAccessor
+    {
+    }
+}

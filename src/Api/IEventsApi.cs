@@ -1,0 +1,11 @@
+using DotPostHog.Client;
+
+namespace DotPostHog.Api
+{
+    /// <summary>
+    /// The Events calls.
+    /// </summary>
+    public interface IEventsApi : IApiAccessor
+    {
+    }
+}

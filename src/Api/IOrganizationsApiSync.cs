@@ -1,0 +1,11 @@
+using DotPostHog.Client;
+
+namespace DotPostHog.Api
+{
+    /// <summary>
+    /// The blocking Organizations calls.
+    /// </summary>
+    public interface IOrganizationsApiSync : IApiAccessor
+    {
+    }
+}

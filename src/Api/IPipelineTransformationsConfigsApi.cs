@@ -1,0 +1,11 @@
+using DotPostHog.Client;
+
+namespace DotPostHog.Api
+{
+    /// <summary>
+    /// The PipelineTransformationsConfigs calls.
+    /// </summary>
+    public interface IPipelineTransformationsConfigsApi : IApiAccessor
+    {
+    }
+}

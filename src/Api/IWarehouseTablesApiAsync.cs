@@ -1,0 +1,11 @@
+using DotPostHog.Client;
+
+namespace DotPostHog.Api
+{
+    /// <summary>
+    /// The asynchronous WarehouseTables calls.
+    /// </summary>
+    public interface IWarehouseTablesApiAsync : IApiAccessor
+    {
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace DotPostHog.Model
+{
+    /// <summary>
+    /// EnterprisePropertyDefinition
+    /// </summary>
+    [DataContract(Name = "EnterprisePropertyDefinition")]
+    public class PostHogEnterprisePropertyDefinition
+    {
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public Guid Id { get; private set; }
+
+        /// <summary>
+        /// Returns false as Id should not be serialized given that it's read-only.
+        /// </summary>
+        public bool ShouldSerializeId()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Gets or Sets Name
+        /// </summary>
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        [DataMember(Name = "description", EmitDefaultValue = false)]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Gets or Sets IsNumerical
+        /// </summary>
+        [DataMember(Name = "is_numerical", EmitDefaultValue = false)]
+        public bool? IsNumerical { get; set; }
+
+        /// <summary>
+        /// Gets or Sets PropertyType
+        /// </summary>
+        [DataMember(Name = "property_type", EmitDefaultValue = false)]
+        public string PropertyType { get; set; }
+    }
+}

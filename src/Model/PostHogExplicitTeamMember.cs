@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace DotPostHog.Model
+{
+    /// <summary>
+    /// ExplicitTeamMember
+    /// </summary>
+    [DataContract(Name = "ExplicitTeamMember")]
+    public class PostHogExplicitTeamMember
+    {
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public Guid Id { get; private set; }
+
+        /// <summary>
+        /// Returns false as Id should not be serialized given that it's read-only.
+        /// </summary>
+        public bool ShouldSerializeId()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Gets or Sets Level
+        /// </summary>
+        [DataMember(Name = "level", EmitDefaultValue = false)]
+        public int? Level { get; set; }
+
+        /// <summary>
+        /// Gets or Sets UserUuid
+        /// </summary>
+        [DataMember(Name = "user_uuid", EmitDefaultValue = false)]
+        public Guid? UserUuid { get; set; }
+    }
+}

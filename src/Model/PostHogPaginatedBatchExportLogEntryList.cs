@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace DotPostHog.Model
+{
+    /// <summary>
+    /// A page of BatchExportLogEntry items
+    /// </summary>
+    [DataContract(Name = "PaginatedBatchExportLogEntryList")]
+    public class PostHogPaginatedBatchExportLogEntryList
+    {
+        /// <summary>
+        /// Gets or Sets Count
+        /// </summary>
+        [DataMember(Name = "count", EmitDefaultValue = false)]
+        public int? Count { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Next
+        /// </summary>
+        [DataMember(Name = "next", EmitDefaultValue = false)]
+        public string Next { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Previous
+        /// </summary>
+        [DataMember(Name = "previous", EmitDefaultValue = false)]
+        public string Previous { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Results
+        /// </summary>
+        [DataMember(Name = "results", EmitDefaultValue = false)]
+        public List<PostHogBatchExportLogEntry> Results { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace DotPostHog.Model
+{
+    /// <summary>
+    /// A page of BatchExportRun items
+    /// </summary>
+    [DataContract(Name = "PaginatedBatchExportRunList")]
+    public class PostHogPaginatedBatchExportRunList
+    {
+        /// <summary>
+        /// Gets or Sets Next
+        /// </summary>
+        [DataMember(Name = "next", EmitDefaultValue = false)]
+        public string Next { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Previous
+        /// </summary>
+        [DataMember(Name = "previous", EmitDefaultValue = false)]
+        public string Previous { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Results
+        /// </summary>
+        [DataMember(Name = "results", EmitDefaultValue = false)]
+        public List<PostHogBatchExportRun> Results { get; set; }
+    }
+}
