@@ -8,7 +8,10 @@ namespace ServerStandIn
     {
         public static void Main(string[] args)
         {
-            Build(args).Run();
+            WebApplication app = Build(args);
+            app.Start();
+            Console.WriteLine("Stand-in listening on " + string.Join(", ", app.Urls));
+            app.WaitForShutdown();
         }
 
         /// <summary>
