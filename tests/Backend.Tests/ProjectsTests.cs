@@ -28,6 +28,9 @@ namespace Backend.Tests
             PostHogPaginatedTeamBasicList list = projects.List(limit: 100);
             Assert.Contains(list.Results, team => team.Id == first.Id && team.Name == "First");
             Assert.Contains(list.Results, team => team.Id == second.Id);
+            PostHogPaginatedTeamBasicList page = projects.List(limit: 1, offset: 1);
+            Assert.Equal(list.Results[1].Id, Assert.Single(page.Results).Id);
+            Assert.NotNull(page.Previous);
 
             Assert.Equal("First", projects.Retrieve(first.Id).Name);
             Assert.Equal("Renamed", projects.Update(first.Id, new PostHogTeam(name: "Renamed")).Name);
