@@ -11,6 +11,7 @@ namespace ServerStandIn
         {
             ProjectRules.Answer,
             ActivityLogRules.Answer,
+            AppMetricsRules.Answer,
         };
 
         private static readonly HashSet<string> PagingWords = new HashSet<string> { "limit", "offset", "search" };
