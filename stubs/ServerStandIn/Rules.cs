@@ -12,6 +12,7 @@ namespace ServerStandIn
             ProjectRules.Answer,
             ActivityLogRules.Answer,
             AppMetricsRules.Answer,
+            BatchExportRules.Answer,
         };
 
         private static readonly HashSet<string> PagingWords = new HashSet<string> { "limit", "offset", "search" };
