@@ -13,6 +13,7 @@ namespace ServerStandIn
             ActivityLogRules.Answer,
             AppMetricsRules.Answer,
             BatchExportRules.Answer,
+            PlaylistRules.Answer,
         };
 
         private static readonly HashSet<string> PagingWords = new HashSet<string> { "limit", "offset", "search" };
