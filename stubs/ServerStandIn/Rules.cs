@@ -14,6 +14,7 @@ namespace ServerStandIn
             AppMetricsRules.Answer,
             BatchExportRules.Answer,
             PlaylistRules.Answer,
+            ExportRules.Answer,
         };
 
         private static readonly HashSet<string> PagingWords = new HashSet<string> { "limit", "offset", "search" };
