@@ -11,6 +11,7 @@ namespace ServerStandIn
         {
             ProjectRules.Answer,
             CaptureRules.Answer,
+            PersonRules.Answer,
         };
 
         private static readonly HashSet<string> PagingWords = new HashSet<string> { "limit", "offset", "search" };
@@ -84,7 +85,12 @@ namespace ServerStandIn
             {
                 return Call.Error(405, "Method not allowed.");
             }
-            List<Entry> found = Matching(call, call.Store.Items(collection)).ToList();
+            return Page(call, Matching(call, call.Store.Items(collection)).ToList());
+        }
+
+        /// <summary>One page of the items found, by limit and offset.</summary>
+        public static IResult Page(Call call, List<Entry> found)
+        {
             int limit = int.TryParse(call.Query("limit"), out int l) ? l : 100;
             int offset = int.TryParse(call.Query("offset"), out int o) ? o : 0;
             string page = call.Request.Scheme + "://" + call.Request.Host + call.Request.Path + "?limit=" + limit + "&offset=";
