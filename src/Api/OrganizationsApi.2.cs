@@ -23,6 +23,20 @@ namespace DotPostHog.Api
         /// <param name="id">A unique integer value identifying this pipeline transformation plugin.</param>
         /// <param name="parentLookupOrganizationId"></param>
         /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <returns>PostHogPlugin</returns>
+        public PostHogPlugin PipelineTransformationsSourceRetrieve(int id, string parentLookupOrganizationId, int operationIndex = 0)
+        {
+            ApiResponse<PostHogPlugin> localVarResponse = PipelineTransformationsSourceRetrieveWithHttpInfo(id, parentLookupOrganizationId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Retrieve plugin from source
+        /// </summary>
+        /// <exception cref="DotPostHog.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">A unique integer value identifying this pipeline transformation plugin.</param>
+        /// <param name="parentLookupOrganizationId"></param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
         /// <returns>ApiResponse of PostHogPlugin</returns>
         public ApiResponse<PostHogPlugin> PipelineTransformationsSourceRetrieveWithHttpInfo(int id, string parentLookupOrganizationId, int operationIndex = 0)
         {

@@ -949,5 +949,138 @@ namespace DotPostHog.Api
             ApiResponse<PostHogRole> localVarResponse = RolesUpdateWithHttpInfo(id, parentLookupOrganizationId, postHogRole);
             return localVarResponse.Data;
         }
+
+        /// <summary>
+        /// Full update a role
+        /// </summary>
+        /// <exception cref="DotPostHog.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">A UUID string identifying this role.</param>
+        /// <param name="parentLookupOrganizationId"></param>
+        /// <param name="postHogRole"></param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <returns>ApiResponse of PostHogRole</returns>
+        public DotPostHog.Client.ApiResponse<PostHogRole> RolesUpdateWithHttpInfo(Guid id, string parentLookupOrganizationId, PostHogRole postHogRole, int operationIndex = 0)
+        {
+            // verify the required parameter 'parentLookupOrganizationId' is set
+            if (parentLookupOrganizationId == null)
+                throw new DotPostHog.Client.ApiException(400, "Missing required parameter 'parentLookupOrganizationId' when calling OrganizationsApi->RolesUpdate");
+
+            // verify the required parameter 'postHogRole' is set
+            if (postHogRole == null)
+                throw new DotPostHog.Client.ApiException(400, "Missing required parameter 'postHogRole' when calling OrganizationsApi->RolesUpdate");
+
+            DotPostHog.Client.RequestOptions localVarRequestOptions = new DotPostHog.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json",
+                "application/x-www-form-urlencoded",
+                "multipart/form-data"
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = DotPostHog.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = DotPostHog.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("id", DotPostHog.Client.ClientUtils.ParameterToString(id)); // path parameter
+            localVarRequestOptions.PathParameters.Add("parent_lookup_organization_id", DotPostHog.Client.ClientUtils.ParameterToString(parentLookupOrganizationId)); // path parameter
+            localVarRequestOptions.Data = postHogRole;
+
+            localVarRequestOptions.Operation = "OrganizationsApi.RolesUpdate";
+            localVarRequestOptions.OperationIndex = operationIndex;
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<PostHogRole>("/api/organizations/{parent_lookup_organization_id}/roles/{id}/", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("RolesUpdate", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Full update a role
+        /// </summary>
+        /// <exception cref="DotPostHog.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">A UUID string identifying this role.</param>
+        /// <param name="parentLookupOrganizationId"></param>
+        /// <param name="postHogRole"></param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of PostHogRole</returns>
+        public async System.Threading.Tasks.Task<PostHogRole> RolesUpdateAsync(Guid id, string parentLookupOrganizationId, PostHogRole postHogRole, int operationIndex = 0, CancellationToken cancellationToken = default)
+        {
+            ApiResponse<PostHogRole> localVarResponse = await RolesUpdateWithHttpInfoAsync(id, parentLookupOrganizationId, postHogRole, operationIndex, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Full update a role
+        /// </summary>
+        /// <exception cref="DotPostHog.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">A UUID string identifying this role.</param>
+        /// <param name="parentLookupOrganizationId"></param>
+        /// <param name="postHogRole"></param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (PostHogRole)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<PostHogRole>> RolesUpdateWithHttpInfoAsync(Guid id, string parentLookupOrganizationId, PostHogRole postHogRole, int operationIndex = 0, CancellationToken cancellationToken = default)
+        {
+            // verify the required parameter 'parentLookupOrganizationId' is set
+            if (parentLookupOrganizationId == null)
+                throw new DotPostHog.Client.ApiException(400, "Missing required parameter 'parentLookupOrganizationId' when calling OrganizationsApi->RolesUpdate");
+
+            // verify the required parameter 'postHogRole' is set
+            if (postHogRole == null)
+                throw new DotPostHog.Client.ApiException(400, "Missing required parameter 'postHogRole' when calling OrganizationsApi->RolesUpdate");
+
+            DotPostHog.Client.RequestOptions localVarRequestOptions = new DotPostHog.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json",
+                "application/x-www-form-urlencoded",
+                "multipart/form-data"
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = DotPostHog.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = DotPostHog.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("id", DotPostHog.Client.ClientUtils.ParameterToString(id)); // path parameter
+            localVarRequestOptions.PathParameters.Add("parent_lookup_organization_id", DotPostHog.Client.ClientUtils.ParameterToString(parentLookupOrganizationId)); // path parameter
+            localVarRequestOptions.Data = postHogRole;
+
+            localVarRequestOptions.Operation = "OrganizationsApi.RolesUpdate";
+            localVarRequestOptions.OperationIndex = operationIndex;
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PutAsync<PostHogRole>("/api/organizations/{parent_lookup_organization_id}/roles/{id}/", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("RolesUpdate", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
     }
 }
