@@ -10,6 +10,7 @@ namespace ServerStandIn
         private static readonly List<Func<Call, IResult>> Named = new List<Func<Call, IResult>>
         {
             ProjectRules.Answer,
+            OrganizationRules.Answer,
         };
 
         private static readonly HashSet<string> PagingWords = new HashSet<string> { "limit", "offset", "search" };
