@@ -17,6 +17,7 @@ namespace ServerStandIn
             ExportRules.Answer,
             CaptureRules.Answer,
             PersonRules.Answer,
+            OrganizationRules.Answer,
         };
 
         private static readonly HashSet<string> PagingWords = new HashSet<string> { "limit", "offset", "search" };
