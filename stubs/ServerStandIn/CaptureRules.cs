@@ -19,7 +19,7 @@ namespace ServerStandIn
             Entry project = call.Store.Items("api/projects").FirstOrDefault(entry => key != null && Store.Text(entry.Item["api_token"]) == key);
             if (project == null)
             {
-                return Call.Error(401, "Project API key invalid. You can find your project API key in your project settings.");
+                return Call.Error(401, "No project has this api_key.");
             }
             IEnumerable<JsonNode> events = batch ? (call.Body["batch"] as JsonArray ?? new JsonArray()) : new[] { call.Body };
             foreach (JsonObject sent in events.OfType<JsonObject>())

@@ -51,7 +51,7 @@ namespace ServerStandIn
         /// <summary>A new random project token.</summary>
         public static string NewToken()
         {
-            return "phc_" + Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
+            return Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
         }
     }
 }
