@@ -16,11 +16,11 @@ namespace DotPostHog.Client
     /// </summary>
     public class ApiClient : ISynchronousClient, IAsynchronousClient
     {
-        private readonly string _basePath;
+        private readonly RestClient _client;
 
         public ApiClient(string basePath)
         {
-            _basePath = basePath;
+            _client = new RestClient(new RestClientOptions(basePath));
         }
 
         public ApiResponse<T> Get<T>(string path, RequestOptions options, IReadableConfiguration configuration = null)
@@ -112,8 +112,7 @@ namespace DotPostHog.Client
                 request.AddStringBody(JsonConvert.SerializeObject(options.Data), contentType);
             }
 
-            using RestClient client = new RestClient(new RestClientOptions(_basePath));
-            RestResponse response = await client.ExecuteAsync(request, cancellationToken).ConfigureAwait(false);
+            RestResponse response = await _client.ExecuteAsync(request, cancellationToken).ConfigureAwait(false);
 
             Multimap<string, string> headers = new Multimap<string, string>();
             foreach (HeaderParameter header in (response.Headers ?? Enumerable.Empty<HeaderParameter>()).Concat(response.ContentHeaders ?? Enumerable.Empty<HeaderParameter>()))
