@@ -55,5 +55,19 @@ namespace DotPostHog.Model
         /// </summary>
         [DataMember(Name = "pinned", EmitDefaultValue = false)]
         public bool? Pinned { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Recordings
+        /// </summary>
+        [DataMember(Name = "recordings", EmitDefaultValue = false)]
+        public List<string> Recordings { get; private set; }
+
+        /// <summary>
+        /// Returns false as Recordings should not be serialized given that it's read-only.
+        /// </summary>
+        public bool ShouldSerializeRecordings()
+        {
+            return false;
+        }
     }
 }

@@ -41,9 +41,9 @@ namespace Backend.Tests
             Assert.Equal(created.ShortId, patched.ShortId);
 
             Assert.Equal(created.Id, playlists.SessionRecordingPlaylistsRecordingsCreate(project, "session-1", created.ShortId).Id);
-            Assert.Contains("\"session-1\"", playlists.SessionRecordingPlaylistsRecordingsRetrieveWithHttpInfo(project, created.ShortId).RawContent);
+            Assert.Equal(new[] { "session-1" }, playlists.SessionRecordingPlaylistsRecordingsRetrieve(project, created.ShortId).Recordings);
             playlists.SessionRecordingPlaylistsRecordingsDestroy(project, "session-1", created.ShortId);
-            Assert.DoesNotContain("session-1", playlists.SessionRecordingPlaylistsRecordingsRetrieveWithHttpInfo(project, created.ShortId).RawContent);
+            Assert.Empty(playlists.SessionRecordingPlaylistsRecordingsRetrieve(project, created.ShortId).Recordings);
 
             playlists.SessionRecordingPlaylistsDestroy(project, created.ShortId);
             Assert.Equal(404, Assert.Throws<ApiException>(() => playlists.SessionRecordingPlaylistsRetrieve(project, created.ShortId)).ErrorCode);
