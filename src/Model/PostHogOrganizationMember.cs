@@ -31,6 +31,12 @@ namespace DotPostHog.Model
         public int? Level { get; set; }
 
         /// <summary>
+        /// Gets or Sets UserUuid
+        /// </summary>
+        [DataMember(Name = "user_uuid", EmitDefaultValue = false)]
+        public Guid? UserUuid { get; set; }
+
+        /// <summary>
         /// Gets or Sets JoinedAt
         /// </summary>
         [DataMember(Name = "joined_at", EmitDefaultValue = false)]

@@ -15,7 +15,7 @@ namespace ServerStandIn
                 JsonObject entry = call.BodyObject();
                 entry["id"] = call.Store.NewId(log);
                 entry["created_at"] = DateTime.UtcNow.ToString("o");
-                return Call.Json(call.Store.Add(log, entry, null, call.Body as JsonObject).Item, 201);
+                return Call.Json(call.Store.Add(log, entry).Item, 201);
             }
             if (call.Is("GET", "api/projects/*/data_management/activity"))
             {

@@ -15,7 +15,7 @@ namespace ServerStandIn
                 {
                     return Call.NotFound();
                 }
-                Set(source, "status", "Running");
+                source.Item["status"] = "Running";
                 return Call.Json(source.Item);
             }
             string view = call.Segments[^1];
@@ -38,17 +38,10 @@ namespace ServerStandIn
             }
             else
             {
-                Set(export, "paused", view == "pause");
+                export.Item["paused"] = view == "pause";
                 Log(call, exportPath + "/logs", (view == "pause" ? "Paused" : "Unpaused") + " the batch export " + name);
             }
             return Call.Json(export.Item);
-        }
-
-        /// <summary>Sets a field the server owns, which a later PUT keeps.</summary>
-        private static void Set(Entry entry, string field, JsonNode value)
-        {
-            entry.Item[field] = value;
-            entry.Assigned.Add(field);
         }
 
         private static void Log(Call call, string logs, string message)

@@ -1,6 +1,7 @@
 // A stand-in for the analytics server's REST API, for running and testing this client here.
 // Capture and batch: events land in the project whose token came as api_key, with their persons
-// and their event and property definitions.
+// and their event and property definitions; the events list's filters.
+using System.Globalization;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 
@@ -10,6 +11,10 @@ namespace ServerStandIn
     {
         public static IResult Answer(Call call)
         {
+            if (call.Is("GET", "api/projects/*/events"))
+            {
+                return Rules.Page(call, Listed(call, string.Join('/', call.Segments[..3])).ToList());
+            }
             bool batch = call.Is("POST", "batch");
             if (!batch && !call.Is("POST", "capture"))
             {
@@ -28,6 +33,34 @@ namespace ServerStandIn
             }
             project.Item["ingested_event"] = true;
             return Call.Json(new JsonObject { ["status"] = 1 });
+        }
+
+        /// <summary>The events that the list's filters keep: by field and properties, by time, and by person.</summary>
+        private static IEnumerable<Entry> Listed(Call call, string project)
+        {
+            IEnumerable<Entry> found = Rules.Matching(call, call.Store.Items(call.Path));
+            string after = call.Query("after");
+            if (after != null)
+            {
+                found = found.Where(entry => Time(entry) > DateTimeOffset.Parse(after, CultureInfo.InvariantCulture));
+            }
+            string before = call.Query("before");
+            if (before != null)
+            {
+                found = found.Where(entry => Time(entry) < DateTimeOffset.Parse(before, CultureInfo.InvariantCulture));
+            }
+            string personId = call.Query("person_id");
+            if (personId != null)
+            {
+                JsonArray ids = call.Store.Find(project + "/persons/" + personId)?.Item["distinct_ids"] as JsonArray ?? new JsonArray();
+                found = found.Where(entry => ids.Any(id => Store.Text(id) == Store.Text(entry.Item["distinct_id"])));
+            }
+            return found;
+        }
+
+        private static DateTimeOffset Time(Entry entry)
+        {
+            return DateTimeOffset.Parse(Store.Text(entry.Item["timestamp"]), CultureInfo.InvariantCulture);
         }
 
         /// <summary>Stores one event, and its person and definitions when they are new.</summary>

@@ -1,5 +1,6 @@
 // A stand-in for the analytics server's REST API, for running and testing this client here.
-// Exports: a new asset has content and a file name; search lists a project's items; my_prompts is one object.
+// Exports: a new asset has content and a file name; a dashboard from a template is a new dashboard;
+// search lists a project's items; my_prompts is one object.
 using System.Text.Json.Nodes;
 
 namespace ServerStandIn
@@ -15,7 +16,11 @@ namespace ServerStandIn
                 asset["id"] = call.Store.NewId(collection);
                 asset["has_content"] = true;
                 asset["filename"] = Store.Text(asset["id"]) + "." + (Store.Text(asset["export_format"]) ?? "").Split('/')[^1];
-                return Call.Json(call.Store.Add(collection, asset, null, call.Body as JsonObject).Item, 201);
+                return Call.Json(call.Store.Add(collection, asset).Item, 201);
+            }
+            if (call.Is("POST", "api/projects/*/dashboards/create_from_template_json"))
+            {
+                return Rules.OnCollection(call, string.Join('/', call.Segments[..^1]));
             }
             if (call.Is("GET", "api/projects/*/search"))
             {

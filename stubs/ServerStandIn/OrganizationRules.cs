@@ -1,5 +1,6 @@
 // A stand-in for the analytics server's REST API, for running and testing this client here.
-// Organizations: role memberships know their role, and explicit project members are kept by user.
+// Organizations: members know their user, role memberships their role, and explicit project
+// members are kept by user.
 using System.Text.Json.Nodes;
 
 namespace ServerStandIn
@@ -8,16 +9,21 @@ namespace ServerStandIn
     {
         public static IResult Answer(Call call)
         {
+            if (call.Is("PUT", "api/organizations/*/members/*") && call.Body is JsonObject user)
+            {
+                // The member is the user that the path names; the generic rules store it.
+                user["user_uuid"] = call.Segments[4];
+            }
             if (call.Is("POST", "api/organizations/*/roles/*/role_memberships"))
             {
                 JsonObject membership = call.BodyObject();
                 membership["role_id"] = call.Segments[4];
-                return Call.Json(call.Store.Add(call.Path, membership, null, call.Body as JsonObject).Item, 201);
+                return Call.Json(call.Store.Add(call.Path, membership).Item, 201);
             }
             if (call.Is("POST", "api/projects/*/explicit_members"))
             {
                 JsonObject member = call.BodyObject();
-                return Call.Json(call.Store.Add(call.Path, member, Store.Text(member["user_uuid"]), call.Body as JsonObject).Item, 201);
+                return Call.Json(call.Store.Add(call.Path, member, Store.Text(member["user_uuid"])).Item, 201);
             }
             if (call.Is("GET", "api/projects/*/explicit_members"))
             {

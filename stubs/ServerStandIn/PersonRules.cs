@@ -1,5 +1,6 @@
 // A stand-in for the analytics server's REST API, for running and testing this client here.
-// Persons: the list's filters, setting and deleting one property, and splitting a person.
+// Persons: the list's filters, setting and deleting one property, splitting a person, and
+// deleting one with its events.
 using System.Text.Json.Nodes;
 
 namespace ServerStandIn
@@ -11,6 +12,12 @@ namespace ServerStandIn
             if (call.Is("GET", "api/projects/*/persons"))
             {
                 return List(call);
+            }
+            if (call.Is("DELETE", "api/projects/*/persons/*") && call.Query("delete_events") == "true" && call.Store.Find(call.Path) is Entry deleted)
+            {
+                List<string> distinctIds = Texts(deleted.Item["distinct_ids"]).ToList();
+                call.Store.Items(string.Join('/', call.Segments[..3]) + "/events").RemoveAll(entry => distinctIds.Contains(Store.Text(entry.Item["distinct_id"])));
+                return Rules.OnItem(call, call.Path, deleted);
             }
             bool update = call.Is("POST", "api/projects/*/persons/*/update_property");
             bool delete = call.Is("POST", "api/projects/*/persons/*/delete_property");
@@ -54,13 +61,13 @@ namespace ServerStandIn
             return Call.Json(person.Item);
         }
 
-        /// <summary>The persons that hold the distinct id, have the email, and match the search word.</summary>
+        /// <summary>The persons that match the properties filters, hold the distinct id, have the email, and match the search word.</summary>
         private static IResult List(Call call)
         {
             string distinctId = call.Query("distinct_id");
             string email = call.Query("email");
             string search = call.Query("search");
-            IEnumerable<Entry> found = call.Store.Items(call.Path);
+            IEnumerable<Entry> found = Rules.HavingProperties(call, call.Store.Items(call.Path));
             if (distinctId != null)
             {
                 found = found.Where(entry => Texts(entry.Item["distinct_ids"]).Contains(distinctId));

@@ -25,13 +25,13 @@ namespace ServerStandIn
                 created["id"] = call.Store.NewId(collection);
                 created["short_id"] = shortId;
                 created["recordings"] = new JsonArray();
-                return Call.Json(call.Store.Add(collection, created, shortId, call.Body as JsonObject).Item, 201);
+                return Call.Json(call.Store.Add(collection, created, shortId).Item, 201);
             }
             if (call.Is("POST", "api/projects/*/query"))
             {
                 JsonObject query = call.BodyObject();
                 query["id"] = Store.Text(query["client_query_id"]) ?? Guid.NewGuid().ToString();
-                return Call.Json(call.Store.Add(collection, query, null, call.Body as JsonObject).Item, 201);
+                return Call.Json(call.Store.Add(collection, query).Item, 201);
             }
             if (words.Length < 5 || words[3] != "session_recording_playlists")
             {

@@ -32,7 +32,7 @@ namespace ServerStandIn
                 {
                     project[flag] ??= false;
                 }
-                return Call.Json(call.Store.Add("api/projects", project, null, call.Body as JsonObject).Item, 201);
+                return Call.Json(call.Store.Add("api/projects", project).Item, 201);
             }
             if (call.Is("PATCH", "api/projects/*/reset_token"))
             {

@@ -20,7 +20,8 @@ namespace ServerStandIn
             OrganizationRules.Answer,
         };
 
-        private static readonly HashSet<string> PagingWords = new HashSet<string> { "limit", "offset", "search" };
+        /// <summary>Query words that are no plain field filter.</summary>
+        private static readonly HashSet<string> NonFieldWords = new HashSet<string> { "limit", "offset", "search", "properties" };
 
         public static IResult Answer(Call call)
         {
@@ -51,7 +52,7 @@ namespace ServerStandIn
             string parent = string.Join('/', words[..^1]);
             if (call.Method == "PUT" && words.Length > 1 && Store.CollectionNames.Contains(words[^2]))
             {
-                return Call.Json(store.Add(parent, call.BodyObject(), words[^1], call.Body as JsonObject).Item);
+                return Call.Json(store.Add(parent, call.BodyObject(), words[^1]).Item);
             }
             for (int cut = words.Length; cut >= 1; cut--)
             {
@@ -85,7 +86,7 @@ namespace ServerStandIn
         {
             if (call.Method == "POST")
             {
-                return Call.Json(call.Store.Add(collection, call.BodyObject(), null, call.Body as JsonObject).Item, 201);
+                return Call.Json(call.Store.Add(collection, call.BodyObject()).Item, 201);
             }
             if (call.Method != "GET")
             {
@@ -110,15 +111,15 @@ namespace ServerStandIn
         }
 
         /// <summary>
-        /// The items that every query value named like one of their fields matches, and whose
-        /// text fields contain the search word.
+        /// The items that every query value named like one of their fields matches, whose
+        /// properties match the properties filters, and whose text fields contain the search word.
         /// </summary>
         public static IEnumerable<Entry> Matching(Call call, List<Entry> entries)
         {
-            IEnumerable<Entry> found = entries;
+            IEnumerable<Entry> found = HavingProperties(call, entries);
             foreach (KeyValuePair<string, Microsoft.Extensions.Primitives.StringValues> query in call.Request.Query)
             {
-                if (!PagingWords.Contains(query.Key) && entries.Any(entry => entry.Item.ContainsKey(query.Key)))
+                if (!NonFieldWords.Contains(query.Key) && entries.Any(entry => entry.Item.ContainsKey(query.Key)))
                 {
                     found = found.Where(entry => Store.Text(entry.Item[query.Key]) == query.Value.ToString());
                 }
@@ -132,7 +133,20 @@ namespace ServerStandIn
             return found;
         }
 
-        /// <summary>Rule 3: answer, replace, merge into or remove the item.</summary>
+        /// <summary>The items whose properties[key] equals value for each "properties" filter {key, value, …}.</summary>
+        public static IEnumerable<Entry> HavingProperties(Call call, IEnumerable<Entry> found)
+        {
+            foreach (string sent in call.Request.Query["properties"])
+            {
+                JsonNode filter = JsonNode.Parse(sent);
+                string key = Store.Text(filter["key"]) ?? "";
+                string value = Store.Text(filter["value"]);
+                found = found.Where(entry => Store.Text((entry.Item["properties"] as JsonObject)?[key]) == value);
+            }
+            return found;
+        }
+
+        /// <summary>Rule 3: answer, replace or merge into the item (a PUT keeps the stored fields its body leaves out), or remove it.</summary>
         public static IResult OnItem(Call call, string path, Entry entry)
         {
             switch (call.Method)
@@ -140,13 +154,6 @@ namespace ServerStandIn
                 case "GET":
                     return Call.Json(entry.Item);
                 case "PUT":
-                    JsonObject item = call.BodyObject();
-                    foreach (string field in entry.Assigned.Where(field => !item.ContainsKey(field)))
-                    {
-                        item[field] = entry.Item[field]?.DeepClone();
-                    }
-                    entry.Item = item;
-                    return Call.Json(item);
                 case "PATCH":
                     return Call.Json(Merge(entry.Item, call.Body));
                 case "DELETE":

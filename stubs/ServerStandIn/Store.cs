@@ -8,8 +8,6 @@ namespace ServerStandIn
     {
         public string Key;
         public JsonObject Item;
-        /// <summary>The fields the server filled in, which a PUT keeps.</summary>
-        public HashSet<string> Assigned = new HashSet<string>();
     }
 
     public class Store
@@ -75,20 +73,13 @@ namespace ServerStandIn
         }
 
         /// <summary>Stores the item under the key (its id when none is given).</summary>
-        public Entry Add(string collection, JsonObject item, string key = null, JsonObject sent = null)
+        public Entry Add(string collection, JsonObject item, string key = null)
         {
             if (item["id"] == null)
             {
                 item["id"] = NewId(collection);
             }
             Entry entry = new Entry { Key = key ?? Text(item["id"]), Item = item };
-            foreach (KeyValuePair<string, JsonNode> field in item)
-            {
-                if (sent == null || !sent.ContainsKey(field.Key))
-                {
-                    entry.Assigned.Add(field.Key);
-                }
-            }
             Items(collection).Add(entry);
             _deleted.Remove(collection + "/" + entry.Key);
             return entry;

@@ -46,6 +46,8 @@ namespace Backend.Tests
             Assert.Equal(first.Id, moved.Id);
             Assert.Equal("tile moved", dashboards.DashboardsRetrieve(first.Id, project).Description);
             Assert.Equal("From template", dashboards.DashboardsCreateFromTemplateJsonCreate(project, new PostHogDashboard { Name = "From template" }).Name);
+            Assert.Equal(3, dashboards.DashboardsList(project).Count);
+            Assert.Equal("Daily", dashboards.DashboardsRetrieve(second.Id, project).Name);
 
             dashboards.DashboardsDestroy(first.Id, project);
             Assert.Equal(404, Assert.Throws<ApiException>(() => dashboards.DashboardsRetrieve(first.Id, project)).ErrorCode);

@@ -88,6 +88,12 @@ namespace Backend.Tests
             Assert.Equal("/home", one.Properties["page"]);
             Assert.StartsWith("2024-05-01T10:00:00", one.Timestamp);
             Assert.Equal("ann", events.EventsValuesRetrieve(projectId).DistinctId);
+
+            Assert.Equal(2, events.EventsList(projectId, after: new DateTime(2024, 6, 1, 0, 0, 0, DateTimeKind.Utc)).Count);
+            int bob = new PersonsApi(Config()).PersonsList(projectId, distinctId: "bob").Results.Single().Id;
+            Assert.Equal("clicked", events.EventsList(projectId, personId: bob).Results.Single().Event);
+            List<PostHogProperty> home = new List<PostHogProperty> { new PostHogProperty { Key = "page", Value = "/home", Operator = "exact", Type = "event" } };
+            Assert.Equal(first.Id, events.EventsList(projectId, properties: home).Results.Single().Id);
             Assert.Equal(404, Assert.Throws<ApiException>(() => events.EventsRetrieve(Guid.NewGuid().ToString(), projectId)).ErrorCode);
         }
 

@@ -33,13 +33,14 @@ namespace Backend.Tests
             Guid second = Guid.NewGuid();
             organizations.MembersUpdate(org, first, new PostHogOrganizationMember { Level = 1 });
             organizations.MembersUpdateAsync(org, second, new PostHogOrganizationMember { Level = 1 }).Wait();
-            Assert.Equal(2, organizations.MembersList(org).Count);
+            Assert.Equal(new[] { first, second }, organizations.MembersList(org).Results.Select(member => member.UserUuid.Value));
 
             Assert.Equal(8, organizations.MembersPartialUpdate(org, first, new PostHogPatchedOrganizationMember { Level = 8 }).Level);
             organizations.MembersDestroy(org, first);
             PostHogPaginatedOrganizationMemberList left = organizations.MembersListAsync(org).Result;
             Assert.Equal(1, left.Count);
             Assert.Equal(1, left.Results[0].Level);
+            Assert.Equal(second, left.Results[0].UserUuid);
 
             using (HttpClient http = new HttpClient())
             {

@@ -52,6 +52,8 @@ namespace Backend.Tests
             PostHogPerson ann = persons.PersonsList(projectId, distinctId: "ann").Results.Single();
             Assert.Equal("ann@example.com", ann.Properties["email"]);
             Assert.Equal(ann.Id, persons.PersonsListAsync(projectId, email: "ann@example.com").Result.Results.Single().Id);
+            List<PostHogProperty> email = new List<PostHogProperty> { new PostHogProperty { Key = "email", Value = "ann@example.com", Operator = "exact", Type = "person" } };
+            Assert.Equal(ann.Id, persons.PersonsList(projectId, properties: email).Results.Single().Id);
             PostHogPerson carl = persons.PersonsList(projectId, search: "CARL").Results.Single();
             Assert.Equal(new[] { "anon", "carl" }, carl.DistinctIds);
 
@@ -75,6 +77,7 @@ namespace Backend.Tests
             persons.PersonsDestroy(ann.Id, projectId, deleteEvents: true);
             Assert.Equal(404, Assert.Throws<ApiException>(() => persons.PersonsRetrieve(ann.Id, projectId)).ErrorCode);
             Assert.Empty(persons.PersonsList(projectId, distinctId: "ann").Results);
+            Assert.Equal(new[] { "viewed", "logged in" }, new EventsApi(Config()).EventsList(projectId).Results.Select(item => item.Event));
         }
 
         [Fact]

@@ -20,7 +20,7 @@ namespace Backend.Tests
         public void ProjectsJob()
         {
             ProjectsApi projects = new ProjectsApi(new Configuration { BasePath = _fixture.BaseAddress });
-            PostHogTeam first = projects.Create(new PostHogTeam(name: "First"));
+            PostHogTeam first = projects.Create(new PostHogTeam(name: "First", timezone: PostHogTeam.TimezoneEnum.AmericaNewYork));
             PostHogTeam second = projects.CreateAsync(new PostHogTeam(name: "Second")).Result;
             Assert.NotEqual(first.Id, second.Id);
             Assert.False(string.IsNullOrEmpty(first.ApiToken));
@@ -34,6 +34,7 @@ namespace Backend.Tests
 
             Assert.Equal("First", projects.Retrieve(first.Id).Name);
             Assert.Equal("Renamed", projects.Update(first.Id, new PostHogTeam(name: "Renamed")).Name);
+            Assert.Contains(projects.List().Results, team => team.Id == first.Id && team.Timezone == PostHogTeamBasic.TimezoneEnum.AmericaNewYork);
             Assert.Equal("Patched", projects.PartialUpdate(first.Id, new PostHogPatchedTeam(name: "Patched")).Name);
             Assert.Equal(first.ApiToken, projects.Retrieve(first.Id).ApiToken);
 
