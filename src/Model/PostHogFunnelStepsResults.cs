@@ -235,7 +235,7 @@ namespace DotPostHog.Model
                 // earlier terms alone.
                 if (this.Result != null)
                 {
-                    hashCode = (hashCode * 59) + this.Result.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Result.Aggregate(41, (hash, step) => (hash * 59) + EqualityComparer<PostHogFunnelStepsResult>.Default.GetHashCode(step));
                 }
                 return hashCode;
             }

@@ -204,7 +204,7 @@ namespace DotPostHog.Model {
                 // for example 439 for UTC.
                 hashCode = (hashCode * 59) + this.Timezone.GetHashCode();
                 if (this.Result != null)
-                    hashCode = (hashCode * 59) + this.Result.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Result.Aggregate(41, (hash, item) => (hash * 59) + EqualityComparer<PostHogTrendResult>.Default.GetHashCode(item));
                 // Every input that feeds this value is mutable through a public setter. An
                 // instance whose fields change after it has been put in a hash-based set or
                 // dictionary can no longer be found under its old hash.

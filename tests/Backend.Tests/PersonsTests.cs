@@ -121,6 +121,8 @@ namespace Backend.Tests
             Assert.Equal(new List<double> { 1, 2 }, trend.Result.Single().Data);
             PostHogTrendResults again = JsonConvert.DeserializeObject<PostHogTrendResults>(trends);
             Assert.Equal(trend, again);
+            Assert.Equal(trend.GetHashCode(), again.GetHashCode());
+            Assert.Contains(again, new HashSet<PostHogTrendResults> { trend });
             again.Result[0].Data[1] = 5;
             Assert.NotEqual(trend, again);
 
@@ -130,6 +132,8 @@ namespace Backend.Tests
             Assert.Equal(new[] { "viewed", "clicked" }, funnel.Result.Select(step => step.Name));
             PostHogFunnelStepsResults other = JsonConvert.DeserializeObject<PostHogFunnelStepsResults>(funnels);
             Assert.True(funnel.Equals(other));
+            Assert.Equal(funnel.GetHashCode(), other.GetHashCode());
+            Assert.Contains(other, new HashSet<PostHogFunnelStepsResults> { funnel });
             other.Result[1].Count = 2;
             Assert.False(funnel.Equals(other));
 
