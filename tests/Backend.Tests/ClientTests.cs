@@ -52,10 +52,33 @@ namespace Backend.Tests
             Assert.Equal("g", global.DefaultHeaders["Authorization"]);
         }
 
+        /// <summary>The stand-in builds a page's next link from the Host header that reached it.</summary>
+        [Fact]
+        public void ConfigurationReachesTheServer()
+        {
+            ProjectsApi projects = new ProjectsApi(new Configuration { BasePath = _fixture.BaseAddress, DefaultHeaders = { ["Host"] = "configured.test" } });
+            projects.Create(new PostHogTeam(name: "Host one"));
+            projects.Create(new PostHogTeam(name: "Host two"));
+            Assert.StartsWith("http://configured.test/", projects.List(limit: 1).Next);
+
+            IReadableConfiguration saved = GlobalConfiguration.Instance;
+            try
+            {
+                GlobalConfiguration.Instance = new Configuration { BasePath = _fixture.BaseAddress, DefaultHeaders = { ["Host"] = "global.test" } };
+                Assert.StartsWith("http://global.test/", new ProjectsApi().List(limit: 1).Next);
+            }
+            finally
+            {
+                GlobalConfiguration.Instance = saved;
+            }
+        }
+
         [Fact]
         public void ExceptionFactoryDecides()
         {
             ProjectsApi projects = new ProjectsApi(new Configuration { BasePath = _fixture.BaseAddress });
+            projects.ExceptionFactory = (method, response) => new InvalidOperationException(method + " " + (int)response.StatusCode);
+            Assert.Equal("Retrieve 404", Assert.Throws<InvalidOperationException>(() => projects.Retrieve(987654)).Message);
             projects.ExceptionFactory = null;
             ApiResponse<PostHogTeam> missing = projects.RetrieveWithHttpInfo(987654);
             Assert.Equal(HttpStatusCode.NotFound, missing.StatusCode);
