@@ -3251,7 +3251,7 @@ namespace DotPostHog.Model
             // digits, and 0.125 fails because it has three decimals. A decimal keeps its scale
             // when turned into text, so 0.500m prints three decimals and fails even though it
             // equals 0.5m. A null rate skips the check.
-            if (this.SessionRecordingSampleRate != null && !regexSessionRecordingSampleRate.Match(this.SessionRecordingSampleRate.Value.ToString()).Success)
+            if (this.SessionRecordingSampleRate != null && !regexSessionRecordingSampleRate.Match(this.SessionRecordingSampleRate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)).Success)
             {
                 // Adding the Regex object to the message writes out its pattern text. The message
                 // therefore shows the caller the exact pattern their value had to match.
