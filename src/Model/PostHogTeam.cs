@@ -1905,7 +1905,7 @@ namespace DotPostHog.Model
             // 0.5m and 1.5m pass. 0.125m and 1.000m fail because they have three fractional
             // digits, and 10m fails because it has two integer digits. A null rate is never
             // tested.
-            if (this.SessionRecordingSampleRate != null && !regexSessionRecordingSampleRate.Match(this.SessionRecordingSampleRate.ToString()).Success)
+            if (this.SessionRecordingSampleRate != null && !regexSessionRecordingSampleRate.Match(this.SessionRecordingSampleRate.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)).Success)
             {
                 // Concatenating the Regex object appends its pattern text, so the message shows
                 // the pattern itself.
