@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using DotPostHog.Api;
@@ -108,9 +109,18 @@ namespace Backend.Tests
             IValidatableObject[] valid =
             {
                 new PostHogTeam(name: new string('n', 200), slackIncomingWebhook: new string('w', 500), sessionRecordingSampleRate: 0.25m, sessionRecordingMinimumDurationMilliseconds: 15000),
-                new PostHogPatchedTeam(name: "n", sessionRecordingMinimumDurationMilliseconds: 0)
+                new PostHogPatchedTeam(name: "n", sessionRecordingSampleRate: 0.5m, sessionRecordingMinimumDurationMilliseconds: 0)
             };
-            Assert.All(valid, model => Assert.Empty(model.Validate(new ValidationContext(model))));
+            CultureInfo before = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("") { NumberFormat = { NumberDecimalSeparator = "," } };
+            try
+            {
+                Assert.All(valid, model => Assert.Empty(model.Validate(new ValidationContext(model))));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = before;
+            }
 
             IValidatableObject[] invalid =
             {
