@@ -3259,7 +3259,7 @@ namespace DotPostHog.Model
             }
 
             // SessionRecordingMinimumDurationMilliseconds (int) maximum
-            if(this.SessionRecordingMinimumDurationMilliseconds > (int)15000)
+            if(this.SessionRecordingMinimumDurationMilliseconds > 15000)
             {
                 // The lifted comparison is false when the duration is null, so an unset duration
                 // passes both range checks. The accepted range is 0 to 15000 milliseconds
@@ -3268,7 +3268,7 @@ namespace DotPostHog.Model
             }
 
             // SessionRecordingMinimumDurationMilliseconds (int) minimum
-            if(this.SessionRecordingMinimumDurationMilliseconds < (int)0)
+            if(this.SessionRecordingMinimumDurationMilliseconds < 0)
             {
                 // A negative duration such as -1 fails here. Zero passes. This is the only lower
                 // bound placed on the duration.

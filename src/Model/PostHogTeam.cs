@@ -1913,7 +1913,7 @@ namespace DotPostHog.Model
             }
 
             // SessionRecordingMinimumDurationMilliseconds (int) maximum
-            if (this.SessionRecordingMinimumDurationMilliseconds > (int)15000)
+            if (this.SessionRecordingMinimumDurationMilliseconds > 15000)
             {
                 // A lifted comparison on int? is false when the value is null, so an unset
                 // duration passes both range checks. The accepted range is 0 to 15000 inclusive:
@@ -1922,7 +1922,7 @@ namespace DotPostHog.Model
             }
 
             // SessionRecordingMinimumDurationMilliseconds (int) minimum
-            if (this.SessionRecordingMinimumDurationMilliseconds < (int)0)
+            if (this.SessionRecordingMinimumDurationMilliseconds < 0)
             {
                 // -1 is the largest value rejected here. A value cannot fail both this check and
                 // the maximum check, so this member gets at most one range result.
